@@ -1,9 +1,288 @@
 namespace C2P_Data {
     public partial class DS_Quotes : global::System.Data.DataSet {
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public DS_Quotes() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "DS_Quotes";
+            this.Namespace = "http://tempuri.org/DS_Quotes.xsd";
+            base.Tables.Add(new QuoteFull_QDataTable());
+            base.Tables.Add(new QuoteFull_SDataTable());
+            base.Tables.Add(new RawMatDetDataTable());
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DS_Quotes ds = new DS_Quotes();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            // adds the DataSet's schema to xs, once
+            QuoteFull_SDataTable.GetTypedTableSchema(xs);
+            return type;
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void QuoteFull_QRowChangeEventHandler(object sender, QuoteFull_QRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void QuoteFull_SRowChangeEventHandler(object sender, QuoteFull_SRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void RawMatDetRowChangeEventHandler(object sender, RawMatDetRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class QuoteFull_QDataTable : global::System.Data.TypedTableBase<QuoteFull_QRow> {
+            private global::System.Data.DataColumn columnVers;
+            
+            private global::System.Data.DataColumn columnQuoteType;
+            
+            private global::System.Data.DataColumn columnCodQuote;
+            
+            private global::System.Data.DataColumn columnQuoteRev;
+            
+            private global::System.Data.DataColumn columnCodClient;
+            
+            private global::System.Data.DataColumn columnClientName;
+            
+            private global::System.Data.DataColumn columnCodItem;
+            
+            private global::System.Data.DataColumn columnCodItemGroup;
+            
+            private global::System.Data.DataColumn columnRawMat;
+            
+            private global::System.Data.DataColumn columnUnitWeight;
+            
+            private global::System.Data.DataColumn columnBatchQty;
+            
+            private global::System.Data.DataColumn columnCodInco;
+            
+            private global::System.Data.DataColumn columnKeyAM;
+            
+            private global::System.Data.DataColumn columnNote;
+            
+            private global::System.Data.DataColumn columnPriceOff;
+            
+            private global::System.Data.DataColumn columnCodClientAssoc;
+            
+            private global::System.Data.DataColumn columnClientNameAssoc;
+            
+            private global::System.Data.DataColumn columnItemDescr;
+            
+            private global::System.Data.DataColumn columnCodifProfilo;
+            
+            private global::System.Data.DataColumn columnClasseMerc;
+            
+            private global::System.Data.DataColumn columnTipoDies;
+            
+            private global::System.Data.DataColumn columnCodDiesGroup;
+            
+            private global::System.Data.DataColumn columnDiamDies;
+            
+            private global::System.Data.DataColumn columnHoleNumDies;
+            
+            private global::System.Data.DataColumn columnDiesPrice;
+            
+            private global::System.Data.DataColumn columnDiesExpLife;
+            
+            private global::System.Data.DataColumn columnDiesEOLife;
+            
+            private global::System.Data.DataColumn columnNumDiesInList;
+            
+            private global::System.Data.DataColumn columnNumDiesExaust;
+            
+            private global::System.Data.DataColumn columnCodPlant;
+            
+            private global::System.Data.DataColumn columnKeyAMIL;
+            
+            private global::System.Data.DataColumn columnKgTeo;
+            
+            private global::System.Data.DataColumn columnNumSMED;
+            
+            private global::System.Data.DataColumn columnQuotaMan;
+            
+            private global::System.Data.DataColumn columnPRMWeight;
+            
+            private global::System.Data.DataColumn columnPWeight;
+            
+            private global::System.Data.DataColumn columnPTare;
+            
+            private global::System.Data.DataColumn columnLivPackage;
+            
+            private global::System.Data.DataColumn columnLivPackageDett;
+            
+            private global::System.Data.DataColumn columnRawMatCost;
+            
+            private global::System.Data.DataColumn columnRawMatExtraCost;
+            
+            private global::System.Data.DataColumn columnRawMatFullCost;
+            
+            private global::System.Data.DataColumn columnCodPackag;
+            
+            private global::System.Data.DataColumn columnPkgDesc;
+            
+            private global::System.Data.DataColumn columnFSR;
+            
+            private global::System.Data.DataColumn columnProvvCost;
+            
+            private global::System.Data.DataColumn columnEECost;
+            
+            private global::System.Data.DataColumn columnGasCost;
+            
+            private global::System.Data.DataColumn columnDiesCost;
+            
+            private global::System.Data.DataColumn columnPackCost;
+            
+            private global::System.Data.DataColumn columnTranspCost;
+            
+            private global::System.Data.DataColumn columnSellCost01;
+            
+            private global::System.Data.DataColumn columnRefCost01;
+            
+            private global::System.Data.DataColumn columnSellCost04;
+            
+            private global::System.Data.DataColumn columnRefCost04;
+            
+            private global::System.Data.DataColumn columnWSR01;
+            
+            private global::System.Data.DataColumn columnMSR01;
+            
+            private global::System.Data.DataColumn columnNetProd01;
+            
+            private global::System.Data.DataColumn columnFC4UG01;
+            
+            private global::System.Data.DataColumn columnVC4UG01;
+            
+            private global::System.Data.DataColumn columnOH4UG01;
+            
+            private global::System.Data.DataColumn columnSC4UG01;
+            
+            private global::System.Data.DataColumn columnDSR;
+            
+            private global::System.Data.DataColumn columnNetProd04;
+            
+            private global::System.Data.DataColumn columnFC4UG04;
+            
+            private global::System.Data.DataColumn columnVC4UG04;
+            
+            private global::System.Data.DataColumn columnFVC;
+            
+            private global::System.Data.DataColumn columnCharge;
+            
+            private global::System.Data.DataColumn columnP_FVC;
+            
+            private global::System.Data.DataColumn columnCPS;
+            
+            private global::System.Data.DataColumn columnP_CPS;
+            
+            private global::System.Data.DataColumn columnP_FC4UG04;
+            
+            private global::System.Data.DataColumn columnFullCost;
+            
+            private global::System.Data.DataColumn columnP_FullCost;
+            
+            private global::System.Data.DataColumn columnMinPrice;
+            
+            private global::System.Data.DataColumn columnP_MinPrice;
+            
+            private global::System.Data.DataColumn columnP_PriceOff;
+            
+            private global::System.Data.DataColumn columnNetMar;
+            
+            private global::System.Data.DataColumn columnFCShield;
+            
+            private global::System.Data.DataColumn columnPckSur;
+            
+            private global::System.Data.DataColumn columnIdxQState;
+            
+            private global::System.Data.DataColumn columnDiesByClass;
+            
+            private global::System.Data.DataColumn columnvalid;
+            
+            private global::System.Data.DataColumn columnerrorScore;
+            
+            private global::System.Data.DataColumn columnTranspZone;
+            
+            private global::System.Data.DataColumn columnDiesPrice_sim;
+            
+            private global::System.Data.DataColumn columnSamplePrice;
+            
+            private global::System.Data.DataColumn columnDiesFullCost;
+            
+            private global::System.Data.DataColumn columnDiesPriceClientQuote;
+            
+            private global::System.Data.DataColumn columnDiesTecLife;
+            
+            private global::System.Data.DataColumn columnDiesCommLife;
+            
+            private global::System.Data.DataColumn columnMonthSalesPrev;
+            
+            private global::System.Data.DataColumn columnSalesPrevCost;
+            
+            private global::System.Data.DataColumn columnDiesFinCost;
+            
+            private global::System.Data.DataColumn columnClientQuoteReven;
+            
+            private global::System.Data.DataColumn columnExtraDiscountDies;
+            
+            private global::System.Data.DataColumn columnWSR01_sim;
+            
+            private global::System.Data.DataColumn columnMSR01_sim;
+            
+            private global::System.Data.DataColumn columnNetProd01_sim;
+            
+            private global::System.Data.DataColumn columnDSR_sim;
+            
+            private global::System.Data.DataColumn columnNetMar_sim;
+            
+            private global::System.Data.DataColumn columnFCShield_sim;
+            
+            private global::System.Data.DataColumn columnMinPrice_sim;
+            
+            private global::System.Data.DataColumn columnP_MinPrice_sim;
+            
+            private global::System.Data.DataColumn columnNetProd04_sim;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event QuoteFull_QRowChangeEventHandler QuoteFull_QRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event QuoteFull_QRowChangeEventHandler QuoteFull_QRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event QuoteFull_QRowChangeEventHandler QuoteFull_QRowDeleting;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public QuoteFull_QDataTable() {
+                this.TableName = "QuoteFull_Q";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event QuoteFull_QRowChangeEventHandler QuoteFull_QRowDeleted;
@@ -261,6 +540,375 @@ namespace C2P_Data {
                 this.columnP_MinPrice_sim = base.Columns["P_MinPrice_sim"];
                 this.columnNetProd04_sim = base.Columns["NetProd04_sim"];
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = QuoteFull_SDataTable.GetTypedTableSchema(xs);
+                ((global::System.Xml.Schema.XmlSchemaAttribute)(type.Attributes[1])).FixedValue = "QuoteFull_QDataTable";
+                return type;
+            }
+        }
+        
+        public partial class QuoteFull_SDataTable : global::System.Data.TypedTableBase<QuoteFull_SRow> {
+            private global::System.Data.DataColumn columnVers;
+            
+            private global::System.Data.DataColumn columnQuoteType;
+            
+            private global::System.Data.DataColumn columnCodQuote;
+            
+            private global::System.Data.DataColumn columnQuoteRev;
+            
+            private global::System.Data.DataColumn columnIdxQState;
+            
+            private global::System.Data.DataColumn columnCodClient;
+            
+            private global::System.Data.DataColumn columnClientName;
+            
+            private global::System.Data.DataColumn columnCodItem;
+            
+            private global::System.Data.DataColumn columnCodItemGroup;
+            
+            private global::System.Data.DataColumn columnRawMat;
+            
+            private global::System.Data.DataColumn columnUnitWeight;
+            
+            private global::System.Data.DataColumn columnBatchQty;
+            
+            private global::System.Data.DataColumn columnCodInco;
+            
+            private global::System.Data.DataColumn columnTranspZone;
+            
+            private global::System.Data.DataColumn columnKeyAM;
+            
+            private global::System.Data.DataColumn columnNote;
+            
+            private global::System.Data.DataColumn columnPriceOff;
+            
+            private global::System.Data.DataColumn columnCodClientAssoc;
+            
+            private global::System.Data.DataColumn columnClientNameAssoc;
+            
+            private global::System.Data.DataColumn columnItemDescr;
+            
+            private global::System.Data.DataColumn columnCodifProfilo;
+            
+            private global::System.Data.DataColumn columnClasseMerc;
+            
+            private global::System.Data.DataColumn columnTipoDies;
+            
+            private global::System.Data.DataColumn columnCodDiesGroup;
+            
+            private global::System.Data.DataColumn columnDiamDies;
+            
+            private global::System.Data.DataColumn columnHoleNumDies;
+            
+            private global::System.Data.DataColumn columnDiesPrice_avg;
+            
+            private global::System.Data.DataColumn columnDiesPrice;
+            
+            private global::System.Data.DataColumn columnSamplePrice;
+            
+            private global::System.Data.DataColumn columnDiesFullCost;
+            
+            private global::System.Data.DataColumn columnDiesPriceClientQuote;
+            
+            private global::System.Data.DataColumn columnDiesExpLife;
+            
+            private global::System.Data.DataColumn columnDiesEOLife;
+            
+            private global::System.Data.DataColumn columnDiesTecLife;
+            
+            private global::System.Data.DataColumn columnDiesCommLife;
+            
+            private global::System.Data.DataColumn columnMonthSalesPrev;
+            
+            private global::System.Data.DataColumn columnSalesPrevCost;
+            
+            private global::System.Data.DataColumn columnDiesFinCost;
+            
+            private global::System.Data.DataColumn columnClientQuoteReven;
+            
+            private global::System.Data.DataColumn columnExtraDiscountDies;
+            
+            private global::System.Data.DataColumn columnDiesByClass;
+            
+            private global::System.Data.DataColumn columnNumDiesInList;
+            
+            private global::System.Data.DataColumn columnNumDiesExaust;
+            
+            private global::System.Data.DataColumn columnCodPlant;
+            
+            private global::System.Data.DataColumn columnKeyAMIL;
+            
+            private global::System.Data.DataColumn columnKgTeo;
+            
+            private global::System.Data.DataColumn columnNumSMED;
+            
+            private global::System.Data.DataColumn columnQuotaMan;
+            
+            private global::System.Data.DataColumn columnPRMWeight;
+            
+            private global::System.Data.DataColumn columnPWeight;
+            
+            private global::System.Data.DataColumn columnPTare;
+            
+            private global::System.Data.DataColumn columnLivPackage;
+            
+            private global::System.Data.DataColumn columnLivPackageDett;
+            
+            private global::System.Data.DataColumn columnRawMatCost;
+            
+            private global::System.Data.DataColumn columnRawMatExtraCost;
+            
+            private global::System.Data.DataColumn columnRawMatFullCost;
+            
+            private global::System.Data.DataColumn columnCodPackag;
+            
+            private global::System.Data.DataColumn columnPkgDesc;
+            
+            private global::System.Data.DataColumn columnFSR;
+            
+            private global::System.Data.DataColumn columnProvvCost;
+            
+            private global::System.Data.DataColumn columnEECost;
+            
+            private global::System.Data.DataColumn columnGasCost;
+            
+            private global::System.Data.DataColumn columnDiesCost;
+            
+            private global::System.Data.DataColumn columnPackCost;
+            
+            private global::System.Data.DataColumn columnTranspCost;
+            
+            private global::System.Data.DataColumn columnSellCost01;
+            
+            private global::System.Data.DataColumn columnRefCost01;
+            
+            private global::System.Data.DataColumn columnSellCost04;
+            
+            private global::System.Data.DataColumn columnRefCost04;
+            
+            private global::System.Data.DataColumn columnWSR01_avg;
+            
+            private global::System.Data.DataColumn columnWSR01;
+            
+            private global::System.Data.DataColumn columnMSR01_avg;
+            
+            private global::System.Data.DataColumn columnMSR01;
+            
+            private global::System.Data.DataColumn columnNetProd01_avg;
+            
+            private global::System.Data.DataColumn columnNetProd01;
+            
+            private global::System.Data.DataColumn columnFC4UG01;
+            
+            private global::System.Data.DataColumn columnVC4UG01;
+            
+            private global::System.Data.DataColumn columnOH4UG01;
+            
+            private global::System.Data.DataColumn columnSC4UG01;
+            
+            private global::System.Data.DataColumn columnDSR_avg;
+            
+            private global::System.Data.DataColumn columnDSR;
+            
+            private global::System.Data.DataColumn columnNetProd04;
+            
+            private global::System.Data.DataColumn columnFC4UG04;
+            
+            private global::System.Data.DataColumn columnVC4UG04;
+            
+            private global::System.Data.DataColumn columnFVC;
+            
+            private global::System.Data.DataColumn columnCharge;
+            
+            private global::System.Data.DataColumn columnvalid;
+            
+            private global::System.Data.DataColumn columnerrorScore;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event QuoteFull_SRowChangeEventHandler QuoteFull_SRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event QuoteFull_SRowChangeEventHandler QuoteFull_SRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event QuoteFull_SRowChangeEventHandler QuoteFull_SRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event QuoteFull_SRowChangeEventHandler QuoteFull_SRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public QuoteFull_SDataTable() {
+                this.TableName = "QuoteFull_S";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+        }
+        
+        public partial class RawMatDetDataTable : global::System.Data.TypedTableBase<RawMatDetRow> {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnRawMat = new global::System.Data.DataColumn("RawMat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRawMat);
+                this.columnProcCost = new global::System.Data.DataColumn("ProcCost", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProcCost);
+                this.columnProcYield = new global::System.Data.DataColumn("ProcYield", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProcYield);
+                this.columnCSR = new global::System.Data.DataColumn("CSR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCSR);
+                this.columnSSR = new global::System.Data.DataColumn("SSR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSSR);
+                this.columnSSVA = new global::System.Data.DataColumn("SSVA", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSSVA);
+                this.columnSSVR = new global::System.Data.DataColumn("SSVR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSSVR);
+                this.columnExtraMatCost = new global::System.Data.DataColumn("ExtraMatCost", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExtraMatCost);
+                this.columnExtraServCost = new global::System.Data.DataColumn("ExtraServCost", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExtraServCost);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnRawMat = base.Columns["RawMat"];
+                this.columnProcCost = base.Columns["ProcCost"];
+                this.columnProcYield = base.Columns["ProcYield"];
+                this.columnCSR = base.Columns["CSR"];
+                this.columnSSR = base.Columns["SSR"];
+                this.columnSSVA = base.Columns["SSVA"];
+                this.columnSSVR = base.Columns["SSVR"];
+                this.columnExtraMatCost = base.Columns["ExtraMatCost"];
+                this.columnExtraServCost = base.Columns["ExtraServCost"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RawMatDetRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(RawMatDetRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class QuoteFull_QRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal QuoteFull_QRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class QuoteFull_SRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal QuoteFull_SRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class RawMatDetRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal RawMatDetRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class QuoteFull_QRowChangeEvent : global::System.EventArgs {
+            
+            private QuoteFull_QRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public QuoteFull_QRowChangeEvent(QuoteFull_QRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public QuoteFull_QRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class QuoteFull_SRowChangeEvent : global::System.EventArgs {
+            
+            private QuoteFull_SRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public QuoteFull_SRowChangeEvent(QuoteFull_SRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public QuoteFull_SRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class RawMatDetRowChangeEvent : global::System.EventArgs {
         }
     }
 }
