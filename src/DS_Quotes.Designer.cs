@@ -776,6 +776,15 @@ namespace C2P_Data {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                // QuoteFull_S's table type (adding the DataSet's schema to xs, once), named for this table
+                global::System.Xml.Schema.XmlSchemaComplexType type = QuoteFull_SDataTable.GetTypedTableSchema(xs);
+                ((global::System.Xml.Schema.XmlSchemaAttribute)(type.Attributes[1])).FixedValue = "RawMatDetDataTable";
+                return type;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
                 this.columnRawMat = base.Columns["RawMat"];
                 this.columnProcCost = base.Columns["ProcCost"];

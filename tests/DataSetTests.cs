@@ -122,6 +122,7 @@ namespace C2P_Data.Tests
             Assert.Equal(StoredQuotes(ds).Rows[0].ItemArray, StoredQuotes(back).Rows[0].ItemArray);
             Assert.NotNull(new XmlSerializer(typeof(DS_Quotes.QuoteFull_QDataTable)));
             Assert.NotNull(new XmlSerializer(typeof(DS_Quotes.QuoteFull_SDataTable)));
+            Assert.NotNull(new XmlSerializer(typeof(DS_Quotes.RawMatDetDataTable)));
         }
 
         [Fact]
@@ -131,12 +132,14 @@ namespace C2P_Data.Tests
 
             XmlSchemaComplexType full = DS_Quotes.QuoteFull_QDataTable.GetTypedTableSchema(schemas);
             DS_Quotes.QuoteFull_SDataTable.GetTypedTableSchema(schemas);
+            XmlSchemaComplexType costs = DS_Quotes.RawMatDetDataTable.GetTypedTableSchema(schemas);
             DS_Quotes.GetTypedDataSetSchema(schemas);
             DS_Quotes.GetTypedDataSetSchema(schemas);
 
             XmlSchema schema = Assert.Single(schemas.Schemas().Cast<XmlSchema>());
             Assert.Equal(new DS_Quotes().Namespace, schema.TargetNamespace);
             Assert.Contains(full.Attributes.Cast<XmlSchemaAttribute>(), a => a.Name == "tableTypeName" && a.FixedValue == "QuoteFull_QDataTable");
+            Assert.Contains(costs.Attributes.Cast<XmlSchemaAttribute>(), a => a.Name == "tableTypeName" && a.FixedValue == "RawMatDetDataTable");
         }
     }
 }
